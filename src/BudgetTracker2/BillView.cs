@@ -27,6 +27,7 @@ namespace BudgetTracker2
                 dateTimePicker.Value = bill.dueDate.DateTime;
                 nameTextBox.Text = bill.name;
                 amountTextBox.Text = bill.amount.ToString();
+                creditPaymentCheckBox.Checked = bill.creditPayment;
             }
         }
 
