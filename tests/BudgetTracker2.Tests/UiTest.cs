@@ -53,12 +53,11 @@ public abstract class UiTest : IDisposable
     /// <summary>
     /// Starts the program's main window over this test's YearData, as Program.Main does.
     /// </summary>
-    protected BudgetTrackerForm Start()
+    protected void Start()
     {
         form = new BudgetTrackerForm();
         form.Show();
         Application.DoEvents();
-        return form;
     }
 
     /// <summary>
