@@ -367,6 +367,7 @@ namespace BudgetTracker2
                 this.PopulateBillsGrid();
                 this.PopulateExpenses();
             }
+            view.Dispose();
         }
         #endregion
 
@@ -392,6 +393,7 @@ namespace BudgetTracker2
                 this.PopulateBillsGrid();
                 this.PopulateExpenses();
             }
+            view.Dispose();
         }
         #endregion
 
@@ -433,6 +435,7 @@ namespace BudgetTracker2
                 this.PopulateBillsGrid();
                 this.PopulateExpenses();
             }
+            view.Dispose();
         }
         #endregion
         #region Pay Edit
@@ -453,6 +456,7 @@ namespace BudgetTracker2
                 this.PopulateBillsGrid();
                 this.PopulateExpenses();
             }
+            view.Dispose();
 
 
         }
@@ -542,6 +546,7 @@ namespace BudgetTracker2
             {
                 this.PopulateBudgetGrid();
             }
+            view.Dispose();
 
         }
         #endregion
@@ -612,6 +617,7 @@ namespace BudgetTracker2
                 this.PopulateTransactionGrid();
                 this.PopulateExpenses();
             }
+            view.Dispose();
 
         }
         #endregion
@@ -646,6 +652,7 @@ namespace BudgetTracker2
                 this.PopulateTransactionGrid();
                 this.PopulateExpenses();
             }
+            view.Dispose();
         }
         #endregion
 

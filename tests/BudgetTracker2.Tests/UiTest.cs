@@ -101,17 +101,27 @@ public abstract class UiTest : IDisposable
         return _grid.Rows[ _row ].Cells[ _column ].Value as string;
     }
 
+    /// <summary>
+    /// Clicks the button and answers the window it opens. A dialog of the program's own must be
+    /// disposed once the click returns: Mono would otherwise finalize it later on another thread
+    /// and end the program.
+    /// </summary>
     protected void Click( string _button, string _title = null, Action<Form> _answer = null )
     {
-        Do( () => Find<Button>( _button ).PerformClick(), _title, _answer );
+        Form _dialog = Do( () => Find<Button>( _button ).PerformClick(), _title, _answer );
+        if ( _dialog != null && _dialog.GetType().Assembly == typeof( BudgetTrackerForm ).Assembly )
+        {
+            Assert.True( _dialog.IsDisposed, _title + " is left undisposed" );
+        }
     }
 
     /// <summary>
     /// Runs the click, and answers with _answer the window titled _title that the click opens and
-    /// waits on. The window is closed afterwards if the answer left it open.
+    /// waits on. The window is closed afterwards if the answer left it open. Returns that window.
     /// </summary>
-    protected void Do( Action _click, string _title, Action<Form> _answer )
+    protected Form Do( Action _click, string _title, Action<Form> _answer )
     {
+        Form _dialog = null;
         Timer _timer = new Timer { Interval = 50 };
         _timer.Tick += ( _sender, _e ) =>
         {
@@ -121,6 +131,7 @@ public abstract class UiTest : IDisposable
                 {
                     _timer.Stop();
                     answered.Add( _title );
+                    _dialog = _open;
                     try
                     {
                         _answer( _open );
@@ -140,6 +151,7 @@ public abstract class UiTest : IDisposable
         _click();
         _timer.Dispose();
         Application.DoEvents();
+        return _dialog;
     }
 
     /// <summary>
