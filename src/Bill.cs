@@ -38,7 +38,7 @@ public class Bill
     {
         string[] _details = _lineItem.Split(',');
         dueDate = new Date( _details[ 0 ] );
-        name = _details[ 1 ];
+        name = FileIO.Unescape( _details[ 1 ] );
         amount = decimal.Parse( _details[ 2 ] );
         // Any text other than "paid" reads as unpaid. Likewise, anything other than "credit" reads
         // as debit.
@@ -76,7 +76,7 @@ public class Bill
     public string ToLineItem()
     {
         string _string = dueDate.ToString() + ",";
-        _string += name + ",";
+        _string += FileIO.Escape( name ) + ",";
         _string += amount.ToString() + ",";
         _string += paid ? "paid," : "not paid,";
         _string += creditPayment ? "credit," : "debit,";

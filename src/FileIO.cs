@@ -12,6 +12,20 @@ class FileIO
     }
 
     /// <summary>
+    /// Free text is written with '%', ',' and '-' as %25, %2C and %2D, so it can't split the comma
+    /// and dash separated fields of a line. Unescape reads it back.
+    /// </summary>
+    public static string Escape( string _text )
+    {
+        return _text.Replace( "%", "%25" ).Replace( ",", "%2C" ).Replace( "-", "%2D" );
+    }
+
+    public static string Unescape( string _text )
+    {
+        return _text.Replace( "%2D", "-" ).Replace( "%2C", "," ).Replace( "%25", "%" );
+    }
+
+    /// <summary>
     /// Only the transaction id counter is saved here, so ids keep counting up after a restart.
     /// </summary>
     public static void WriteData()
@@ -36,7 +50,8 @@ class FileIO
 
     /// <summary>
     /// File layout: three income lines, then for each category a header "name:count:budget"
-    /// followed by count transaction lines, then one bill per line to the end of the file.
+    /// followed by count transaction lines, then one bill per line to the end of the file. Fields
+    /// are written through Escape.
     /// </summary>
     public static void WriteMonth( MonthPlan _month, string _monthName )
     {
@@ -59,7 +74,7 @@ class FileIO
                         // Every field gets a trailing comma, so splitting the line on read gives
                         // one extra empty element. Transaction(string[]) reads only the first
                         // five.
-                        _writer.Write( _strings[ i ] + "," );
+                        _writer.Write( Escape( _strings[ i ] ) + "," );
                     }
                     _writer.WriteLine();
                 }
@@ -94,7 +109,7 @@ class FileIO
                 _plan.budgets[ _details[ 0 ] ] = decimal.Parse( _details[ 2 ] );
                 for ( int i = 0; i < _transactionCount; i++ )
                 {
-                    Transaction _transaction = new Transaction( _reader.ReadLine().Split( ',' ) );
+                    Transaction _transaction = new Transaction( Array.ConvertAll( _reader.ReadLine().Split( ',' ), Unescape ) );
                     _plan.AddTransaction( _category, _transaction );
                 }
             }

@@ -49,15 +49,15 @@ public class Transaction
     }
 
     /// <summary>
-    /// Fields are split on '-', so the date, amount, details and account name must contain no '-'
-    /// for the fields to land in place.
+    /// Fields are split on '-', so the date, amount and account name must contain no '-' for the
+    /// fields to land in place. ToLineItem escapes the details.
     /// </summary>
     public Transaction( string _frommLineItem )
     {
         string[] _details = _frommLineItem.Split( '-' );
         date = new Date( _details[ 0 ] );
         amount = decimal.Parse( _details[ 1 ] );
-        details = _details[ 2 ];
+        details = FileIO.Unescape( _details[ 2 ] );
         accountName = _details[ 3 ];
         id = uint.Parse( _details[ 4 ] );
     }
@@ -79,6 +79,6 @@ public class Transaction
     public string ToLineItem()
     {
         // This layout is the inverse of the string constructor.
-        return date.ToString() + $"-{amount.ToString()}-{details}-{accountName}-{id.ToString()}";
+        return date.ToString() + $"-{amount.ToString()}-{FileIO.Escape( details )}-{accountName}-{id.ToString()}";
     }
 }
