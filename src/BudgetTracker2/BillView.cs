@@ -37,10 +37,17 @@ namespace BudgetTracker2
         /// </summary>
         private void okButton_Click( object sender, EventArgs e )
         {
+            // The amount is checked before anything is written, so non-numeric text leaves the bill
+            // as it was and the dialog open.
+            decimal _amount;
+            if ( !decimal.TryParse( amountTextBox.Text, out _amount ) )
+            {
+                MessageBox.Show( "Please enter a numeric value.", "Error", MessageBoxButtons.OK );
+                return;
+            }
             bill.dueDate = new Date( dateTimePicker.Value );
             bill.name = nameTextBox.Text;
-            // decimal.Parse throws on non-numeric text.
-            bill.amount = decimal.Parse( amountTextBox.Text );
+            bill.amount = _amount;
             bill.creditPayment = creditPaymentCheckBox.Checked;
             DialogResult = DialogResult.OK;
             Close();

@@ -36,9 +36,16 @@ namespace BudgetTracker2
         /// </summary>
         private void okButton_Click( object sender, EventArgs e )
         {
+            // The amount is checked before anything is written, so non-numeric text leaves the
+            // transaction as it was and the dialog open.
+            decimal _amount;
+            if ( !decimal.TryParse( amountTextBox.Text, out _amount ) )
+            {
+                MessageBox.Show( "Please enter a numeric value.", "Error", MessageBoxButtons.OK );
+                return;
+            }
             transaction.date = new Date( dateTimePicker.Value );
-            // decimal.Parse throws on non-numeric text.
-            transaction.amount = decimal.Parse( amountTextBox.Text );
+            transaction.amount = _amount;
             transaction.details = detailsTextBox.Text;
             transaction.accountName = accountComboBox.SelectedItem as string;
             DialogResult = DialogResult.OK;
