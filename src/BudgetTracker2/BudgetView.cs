@@ -8,11 +8,12 @@ namespace BudgetTracker2
     {
         private decimal amount;
         private Dictionary<string, decimal> budgets;
+        private Dictionary<string, decimal> callerBudgets;
         private string name;
 
         /// <summary>
-        /// Every edit writes straight into the shared dictionary, so Cancel does not undo a changed
-        /// budget.
+        /// Edits go into a copy of the dictionary. Only Ok writes the category's budget back into the
+        /// caller's, so Cancel leaves it as it was.
         /// </summary>
         public BudgetView( string _category, decimal _amount, ref Dictionary<string, decimal> _dictionary )
         {
@@ -23,7 +24,8 @@ namespace BudgetTracker2
             budgetTextBox.Text = _dictionary[ _category ].ToString();
             name = _category;
             amount = _amount;
-            budgets = _dictionary;
+            budgets = new Dictionary<string, decimal>( _dictionary );
+            callerBudgets = _dictionary;
             Calculate();
         }
 
@@ -37,12 +39,13 @@ namespace BudgetTracker2
             decimal _value = new decimal();
             try
             {
-                // If parsing fails, the message is shown and the budget is still set, to zero.
+                // If parsing fails, the message is shown and the budget keeps its last value.
                 _value = decimal.Parse( budgetTextBox.Text );
             }
             catch ( Exception )
             {
                 MessageBox.Show( "Please enter a numeric value.", "Error", MessageBoxButtons.OK );
+                return;
             }
             budgets[ name ] = _value;
             Calculate();
@@ -71,6 +74,7 @@ namespace BudgetTracker2
 
         private void okButton_Click( object sender, EventArgs e )
         {
+            callerBudgets[ name ] = budgets[ name ];
             DialogResult = DialogResult.OK;
             Close();
         }
