@@ -362,7 +362,11 @@ namespace BudgetTracker2
             BillView view = new BillView(ref bill);
             if (view.ShowDialog() == DialogResult.OK)
             {
-                this.currentMonth.Bills.Add(bill.name, bill);
+                // Bills are keyed by name, so a second bill of the same name is refused.
+                if (this.currentMonth.Bills.ContainsKey(bill.name))
+                    MessageBox.Show("A bill with that name already exists.", "Error", MessageBoxButtons.OK);
+                else
+                    this.currentMonth.Bills.Add(bill.name, bill);
 
                 this.PopulateBillsGrid();
                 this.PopulateExpenses();
@@ -375,8 +379,9 @@ namespace BudgetTracker2
         private void billEditButton_Click(object sender, EventArgs e)
         {
             // The bill grid keeps a placeholder new row, so a count of 1 means no bills exist.
-            // Without this check, SelectedRows[0] could point at a row with no name.
-            if (this.billGridView.Rows.Count == 1)
+            // Without this check, SelectedRows[0] could point at a row with no name, as it could
+            // when the placeholder row, or no row, is selected.
+            if (this.billGridView.Rows.Count == 1 || this.billGridView.SelectedRows.Count == 0 || this.billGridView.SelectedRows[0].IsNewRow)
                 return;
             string name = this.billGridView.SelectedRows[0].Cells["billName"].Value as string;
 
@@ -386,7 +391,13 @@ namespace BudgetTracker2
             if (view.ShowDialog() == DialogResult.OK)
             {
                 // Bills are keyed by name, so the old key is dropped and the edited bill is
-                // re-added. That way a renamed bill is stored under its new name.
+                // re-added. That way a renamed bill is stored under its new name, unless another
+                // bill holds that name: then the bill keeps its old one.
+                if (bill.name != name && this.currentMonth.Bills.ContainsKey(bill.name))
+                {
+                    MessageBox.Show("A bill with that name already exists. The bill keeps its name.", "Error", MessageBoxButtons.OK);
+                    bill.name = name;
+                }
                 this.currentMonth.Bills.Remove(name);
                 this.currentMonth.Bills.Add(bill.name, bill);
 
@@ -400,7 +411,7 @@ namespace BudgetTracker2
         #region Bill Delete
         private void billDeleteButton_Click(object sender, EventArgs e)
         {
-            if (this.billGridView.Rows.Count == 1)
+            if (this.billGridView.Rows.Count == 1 || this.billGridView.SelectedRows.Count == 0 || this.billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
@@ -417,7 +428,7 @@ namespace BudgetTracker2
         #region Pay Bill
         private void payBillButton_Click(object sender, EventArgs e)
         {
-            if (this.billGridView.Rows.Count == 1)
+            if (this.billGridView.Rows.Count == 1 || this.billGridView.SelectedRows.Count == 0 || this.billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             Bill bill = this.FindBill();
@@ -441,7 +452,7 @@ namespace BudgetTracker2
         #region Pay Edit
         private void editPaymentButton_Click(object sender, EventArgs e)
         {
-            if (this.billGridView.Rows.Count == 1)
+            if (this.billGridView.Rows.Count == 1 || this.billGridView.SelectedRows.Count == 0 || this.billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             Bill bill = this.FindBill();
@@ -527,6 +538,8 @@ namespace BudgetTracker2
         }
         private void budgetEditButton_Click(object sender, EventArgs e)
         {
+            if (this.budgetGridView.SelectedRows.Count == 0 || this.budgetGridView.SelectedRows[0].IsNewRow)
+                return;
             string key = this.budgetGridView.SelectedRows[0].Cells["budgetCategory"].Value as string;
 
             int index = -1;
@@ -538,8 +551,8 @@ namespace BudgetTracker2
                     index = i;
             }
 
-            // Budgets are edited in place through ref. The grid is rebuilt only when the dialog
-            // returns OK.
+            // The view writes the budget back through ref only on OK, and only then is the grid
+            // rebuilt.
             BudgetView view = new BudgetView(key, this.currentMonth.Expenses[index], ref this.currentMonth.budgets);
 
             if (view.ShowDialog() == DialogResult.OK)
@@ -625,7 +638,7 @@ namespace BudgetTracker2
         #region Transaction Edit
         private void transactionEditButton_Click(object sender, EventArgs e)
         {
-            if (this.transactionGridView.Rows.Count == 1)
+            if (this.transactionGridView.Rows.Count == 1 || this.transactionGridView.SelectedRows.Count == 0 || this.transactionGridView.SelectedRows[0].IsNewRow)
                 return;
 
 
@@ -659,7 +672,7 @@ namespace BudgetTracker2
         #region Transaction Delete
         private void transactionDeleteButton_Click(object sender, EventArgs e)
         {
-            if (this.transactionGridView.Rows.Count == 1)
+            if (this.transactionGridView.Rows.Count == 1 || this.transactionGridView.SelectedRows.Count == 0 || this.transactionGridView.SelectedRows[0].IsNewRow)
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
