@@ -93,6 +93,17 @@ public class JobTests : UiTest
         Assert.Equal( "200", Cell( _grid, 2, "budgetBudget" ) );
         Assert.Equal( "50", Cell( _grid, 2, "budgetDifference" ) );
         Assert.Equal( "75.00%", Cell( _grid, 2, "budgetPercentage" ) );
+
+        Select( _grid, 7 );
+        Click( "budgetEditButton" );
+        Select( _grid, 2 );
+        Click( "budgetEditButton", "Budget View", _view =>
+        {
+            Find<TextBox>( _view, "budgetTextBox" ).Text = "300";
+            Find<Button>( _view, "cancelButton" ).PerformClick();
+        } );
+        form.Close();
+        Assert.Equal( 200, FileIO.ReadMonth( "January", Ledger.transactionCategories.Length ).budgets[ "Groceries" ] );
     }
 
     [Fact]
@@ -150,6 +161,14 @@ public class JobTests : UiTest
         } );
         Assert.Equal( "Rent", Cell( _bills, 1, "billName" ) );
         Assert.Equal( "Thursday:January/15/2026", Cell( _bills, 1, "billDueDate" ) );
+        Click( "billAddButton", "Bill View", _view =>
+        {
+            Find<TextBox>( _view, "nameTextBox" ).Text = "Rent";
+            Find<TextBox>( _view, "amountTextBox" ).Text = "1";
+            Find<Button>( _view, "okButton" ).PerformClick();
+        }, "Error" );
+        Assert.Equal( 3, _bills.Rows.Count );
+        Assert.Equal( "900", Cell( _bills, 1, "billAmmount" ) );
 
         Select( _bills, 1 );
         bool _shownCredit = false;
@@ -161,8 +180,30 @@ public class JobTests : UiTest
         } );
         Assert.True( _shownCredit );
         Assert.Equal( "950", Cell( _bills, 1, "billAmmount" ) );
+        Select( _bills, 1 );
+        Click( "billEditButton", "Bill View", _view =>
+        {
+            Find<TextBox>( _view, "nameTextBox" ).Text = "Lease";
+            Find<TextBox>( _view, "amountTextBox" ).Text = "9oo";
+            Do( Find<Button>( _view, "okButton" ).PerformClick, "Error", Press( DialogResult.OK ) );
+            Assert.True( _view.Visible );
+        } );
+        Select( _bills, 1 );
+        Click( "billEditButton", "Bill View", _view =>
+        {
+            Find<TextBox>( _view, "nameTextBox" ).Text = "Power";
+            Find<Button>( _view, "okButton" ).PerformClick();
+        }, "Error" );
+        Assert.Equal( new[] { "Power", "Rent", "950" }, new[] { Cell( _bills, 0, "billName" ), Cell( _bills, 1, "billName" ), Cell( _bills, 1, "billAmmount" ) } );
         Click( "payBillButton", "Transaction View", _view => Find<Button>( _view, "okButton" ).PerformClick() );
         Assert.Equal( "80", Text( "expendituresBillsTextBox" ) );
+        int _seen = answered.Count;
+        Select( _bills, 2 );
+        foreach ( string _button in new[] { "billEditButton", "payBillButton", "editPaymentButton", "billDeleteButton" } )
+        {
+            Click( _button, "System Message", Press( DialogResult.Yes ) );
+        }
+        Assert.Equal( _seen, answered.Count );
 
         Select( _bills, 0 );
         Click( "billDeleteButton", "System Message", Press( DialogResult.Yes ) );
@@ -236,6 +277,10 @@ public class JobTests : UiTest
         Assert.Equal( "40", Text( "expendituresExpensesTextBox" ) );
         Assert.Equal( "40", Text( "expendituresSumTextBox" ) );
         Assert.Equal( "960", Text( "netDollarTextBox" ) );
+        Select( _grid, 1 );
+        Click( "transactionEditButton" );
+        Click( "transactionDeleteButton", "System Message", Press( DialogResult.Yes ) );
+        Assert.Equal( 2, _grid.Rows.Count );
 
         Select( _grid, 0 );
         Click( "transactionEditButton", "Transaction View", _view =>
@@ -245,6 +290,15 @@ public class JobTests : UiTest
         } );
         Assert.Equal( "55", Cell( _grid, 0, "transactionAmount" ) );
         Assert.Equal( "55", Text( "expendituresSumTextBox" ) );
+        Select( _grid, 0 );
+        Click( "transactionEditButton", "Transaction View", _view =>
+        {
+            Find<DateTimePicker>( _view, "dateTimePicker" ).Value = new DateTime( 2026, 1, 6 );
+            Find<TextBox>( _view, "amountTextBox" ).Text = "5S";
+            Do( Find<Button>( _view, "okButton" ).PerformClick, "Error", Press( DialogResult.OK ) );
+            Assert.True( _view.Visible );
+        } );
+        Assert.Equal( "Monday:January/5/2026", Cell( _grid, 0, "transactionsDate" ) );
         Assert.Equal( "945", Text( "netDollarTextBox" ) );
 
         Select( _grid, 0 );
@@ -286,6 +340,7 @@ public class JobTests : UiTest
         Click( "transactionAddButton", "Transaction View", _view =>
         {
             Find<TextBox>( _view, "amountTextBox" ).Text = "12";
+            Find<TextBox>( _view, "detailsTextBox" ).Text = "tea, milk";
             Find<Button>( _view, "okButton" ).PerformClick();
         } );
         form.Close();

@@ -19,13 +19,13 @@ public class FileIOTests : UiTest
         _plan.tertiaryIncome = 7;
         _plan.budgets[ "Groceries" ] = 400;
         _plan.budgets[ "Misc." ] = 25;
-        _plan.AddTransaction( 2, new Transaction( 3, new Date( 4, 6, 2026 ), 41.25M, "milk", "Debit" ) );
+        _plan.AddTransaction( 2, new Transaction( 3, new Date( 4, 6, 2026 ), 41.25M, "milk, eggs", "Debit" ) );
         _plan.AddTransaction( 2, new Transaction( 4, new Date( 5, 6, 2026 ), 9, "bread", "Credit" ) );
         _plan.AddTransaction( 6, new Transaction( 5, new Date( 6, 6, 2026 ), 12, "gift", "Debit" ) );
         _plan.Bills.Add( "Rent", new Bill( new Date( 1, 6, 2026 ), "Rent", 900 ) );
-        Bill _paid = new Bill( new Date( 9, 6, 2026 ), "Power", 80 );
+        Bill _paid = new Bill( new Date( 9, 6, 2026 ), "Power, gas", 80 );
         _paid.creditPayment = true;
-        _paid.PayBill( new Transaction( 6, new Date( 10, 6, 2026 ), 79, "late", "Credit" ) );
+        _paid.PayBill( new Transaction( 6, new Date( 10, 6, 2026 ), 79, "late-fee, card", "Credit" ) );
         _plan.Bills.Add( _paid.name, _paid );
 
         FileIO.WriteMonth( _plan, "June" );
@@ -167,7 +167,7 @@ public class FormRuleTests : UiTest
     }
 
     [Fact]
-    public void BudgetViewTakesNonNumericTextAsZero()
+    public void BudgetViewKeepsTheLastBudgetOnNonNumericText()
     {
         Dictionary<string, decimal> _budgets = new Dictionary<string, decimal> { { "HBC", 50 } };
         BudgetView _view = new BudgetView( "HBC", 20, ref _budgets );
@@ -175,11 +175,11 @@ public class FormRuleTests : UiTest
 
         Do( () => Find<TextBox>( _view, "budgetTextBox" ).Text = "ten", "Error", Press( DialogResult.OK ) );
 
+        Assert.Equal( "30", Find<TextBox>( _view, "differenceTextBox" ).Text );
+        Find<Button>( _view, "okButton" ).PerformClick();
+
         Assert.Equal( new[] { "Error" }, answered );
-        Assert.Equal( 0, _budgets[ "HBC" ] );
-        Assert.Equal( "-20", Find<TextBox>( _view, "differenceTextBox" ).Text );
-        Assert.Equal( "0.00%", Find<TextBox>( _view, "percentageTextBox" ).Text );
-        _view.Close();
+        Assert.Equal( 50, _budgets[ "HBC" ] );
     }
 
     [Fact]

@@ -106,9 +106,9 @@ public abstract class UiTest : IDisposable
     /// disposed once the click returns: Mono would otherwise finalize it later on another thread
     /// and end the program.
     /// </summary>
-    protected void Click( string _button, string _title = null, Action<Form> _answer = null )
+    protected void Click( string _button, string _title = null, Action<Form> _answer = null, string _then = null )
     {
-        Form _dialog = Do( () => Find<Button>( _button ).PerformClick(), _title, _answer );
+        Form _dialog = Do( () => Find<Button>( _button ).PerformClick(), _title, _answer, _then );
         if ( _dialog != null && _dialog.GetType().Assembly == typeof( BudgetTrackerForm ).Assembly )
         {
             Assert.True( _dialog.IsDisposed, _title + " is left undisposed" );
@@ -117,9 +117,10 @@ public abstract class UiTest : IDisposable
 
     /// <summary>
     /// Runs the click, and answers with _answer the window titled _title that the click opens and
-    /// waits on. The window is closed afterwards if the answer left it open. Returns that window.
+    /// waits on. The window is closed afterwards if the answer left it open. A window titled _then,
+    /// opened during or after that answer, is then answered with OK. Returns the first window.
     /// </summary>
-    protected Form Do( Action _click, string _title, Action<Form> _answer )
+    protected Form Do( Action _click, string _title, Action<Form> _answer, string _then = null )
     {
         Form _dialog = null;
         Timer _timer = new Timer { Interval = 50 };
@@ -129,12 +130,19 @@ public abstract class UiTest : IDisposable
             {
                 if ( _open.Text == _title && _open.Visible )
                 {
-                    _timer.Stop();
                     answered.Add( _title );
-                    _dialog = _open;
+                    _dialog = _dialog ?? _open;
+                    Action<Form> _now = _answer;
+                    _title = _then;
+                    _answer = Press( DialogResult.OK );
+                    _then = null;
+                    if ( _title == null )
+                    {
+                        _timer.Stop();
+                    }
                     try
                     {
-                        _answer( _open );
+                        _now( _open );
                     }
                     finally
                     {
