@@ -378,10 +378,9 @@ namespace BudgetTracker2
         #region Bill Edit
         private void billEditButton_Click(object sender, EventArgs e)
         {
-            // The bill grid keeps a placeholder new row, so a count of 1 means no bills exist.
-            // Without this check, SelectedRows[0] could point at a row with no name, as it could
-            // when the placeholder row, or no row, is selected.
-            if (this.billGridView.Rows.Count == 1 || this.billGridView.SelectedRows.Count == 0 || this.billGridView.SelectedRows[0].IsNewRow)
+            // The bill grid keeps a placeholder new row. Without this check, SelectedRows[0] could
+            // be missing or point at that row, which has no name.
+            if (!this.HasSelectedRow(this.billGridView))
                 return;
             string name = this.billGridView.SelectedRows[0].Cells["billName"].Value as string;
 
@@ -411,7 +410,7 @@ namespace BudgetTracker2
         #region Bill Delete
         private void billDeleteButton_Click(object sender, EventArgs e)
         {
-            if (this.billGridView.Rows.Count == 1 || this.billGridView.SelectedRows.Count == 0 || this.billGridView.SelectedRows[0].IsNewRow)
+            if (!this.HasSelectedRow(this.billGridView))
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
@@ -428,7 +427,7 @@ namespace BudgetTracker2
         #region Pay Bill
         private void payBillButton_Click(object sender, EventArgs e)
         {
-            if (this.billGridView.Rows.Count == 1 || this.billGridView.SelectedRows.Count == 0 || this.billGridView.SelectedRows[0].IsNewRow)
+            if (!this.HasSelectedRow(this.billGridView))
                 return;
 
             Bill bill = this.FindBill();
@@ -452,7 +451,7 @@ namespace BudgetTracker2
         #region Pay Edit
         private void editPaymentButton_Click(object sender, EventArgs e)
         {
-            if (this.billGridView.Rows.Count == 1 || this.billGridView.SelectedRows.Count == 0 || this.billGridView.SelectedRows[0].IsNewRow)
+            if (!this.HasSelectedRow(this.billGridView))
                 return;
 
             Bill bill = this.FindBill();
@@ -483,6 +482,15 @@ namespace BudgetTracker2
             string key = this.billGridView.SelectedRows[0].Cells["billName"].Value as string;
 
             return this.currentMonth.Bills[key];
+        }
+
+        /// <summary>
+        /// False when no row, or only a grid's placeholder new row, is selected: then there is no
+        /// bill, budget or transaction to act on.
+        /// </summary>
+        private bool HasSelectedRow(DataGridView grid)
+        {
+            return grid.SelectedRows.Count > 0 && !grid.SelectedRows[0].IsNewRow;
         }
         #endregion
         #endregion
@@ -538,7 +546,7 @@ namespace BudgetTracker2
         }
         private void budgetEditButton_Click(object sender, EventArgs e)
         {
-            if (this.budgetGridView.SelectedRows.Count == 0 || this.budgetGridView.SelectedRows[0].IsNewRow)
+            if (!this.HasSelectedRow(this.budgetGridView))
                 return;
             string key = this.budgetGridView.SelectedRows[0].Cells["budgetCategory"].Value as string;
 
@@ -638,7 +646,7 @@ namespace BudgetTracker2
         #region Transaction Edit
         private void transactionEditButton_Click(object sender, EventArgs e)
         {
-            if (this.transactionGridView.Rows.Count == 1 || this.transactionGridView.SelectedRows.Count == 0 || this.transactionGridView.SelectedRows[0].IsNewRow)
+            if (!this.HasSelectedRow(this.transactionGridView))
                 return;
 
 
@@ -672,7 +680,7 @@ namespace BudgetTracker2
         #region Transaction Delete
         private void transactionDeleteButton_Click(object sender, EventArgs e)
         {
-            if (this.transactionGridView.Rows.Count == 1 || this.transactionGridView.SelectedRows.Count == 0 || this.transactionGridView.SelectedRows[0].IsNewRow)
+            if (!this.HasSelectedRow(this.transactionGridView))
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)

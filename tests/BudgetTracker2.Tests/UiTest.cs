@@ -118,7 +118,7 @@ public abstract class UiTest : IDisposable
     /// <summary>
     /// Runs the click, and answers with _answer the window titled _title that the click opens and
     /// waits on. The window is closed afterwards if the answer left it open. A window titled _then,
-    /// opened during or after that answer, is then answered with OK. Returns the first window.
+    /// opened once that answer is done, is then answered with OK. Returns the first window.
     /// </summary>
     protected Form Do( Action _click, string _title, Action<Form> _answer, string _then = null )
     {
