@@ -23,12 +23,10 @@ namespace BudgetTracker2
 
         private void PopulateData()
         {
-            {
-                dateTimePicker.Value = bill.dueDate.DateTime;
-                nameTextBox.Text = bill.name;
-                amountTextBox.Text = bill.amount.ToString();
-                creditPaymentCheckBox.Checked = bill.creditPayment;
-            }
+            dateTimePicker.Value = bill.dueDate.DateTime;
+            nameTextBox.Text = bill.name;
+            amountTextBox.Text = bill.amount.ToString();
+            creditPaymentCheckBox.Checked = bill.creditPayment;
         }
 
         /// <summary>
