@@ -27,11 +27,11 @@ public class Transaction
     /// <summary>
     /// The id is taken as given and the ids counter is not advanced.
     /// </summary>
-    public Transaction( uint _id, Date _date, decimal _ammount, string _details, string _accountName )
+    public Transaction( uint _id, Date _date, decimal _amount, string _details, string _accountName )
     {
         id = _id;
         date = _date;
-        amount = _ammount;
+        amount = _amount;
         details = _details;
         accountName = _accountName;
     }
@@ -52,9 +52,9 @@ public class Transaction
     /// Fields are split on '-', so the date, amount and account name must contain no '-' for the
     /// fields to land in place. ToLineItem escapes the details.
     /// </summary>
-    public Transaction( string _frommLineItem )
+    public Transaction( string _fromLineItem )
     {
-        string[] _details = _frommLineItem.Split( '-' );
+        string[] _details = _fromLineItem.Split( '-' );
         date = new Date( _details[ 0 ] );
         amount = decimal.Parse( _details[ 1 ] );
         details = FileIO.Unescape( _details[ 2 ] );
