@@ -659,14 +659,14 @@ namespace BudgetTracker2
             // The old amount is captured before the dialog runs, because the view edits this
             // transaction through ref. The category total is then moved by the difference: old 40,
             // new 55 gives +15.
-            decimal oldAmmount = transaction.amount;
+            decimal oldAmount = transaction.amount;
 
             TransactionView view = new TransactionView(Ledger.accountTypes, ref transaction);
             if (view.ShowDialog() == DialogResult.OK)
             {
                 // Category totals are kept as running sums, so every edit to a transaction must
                 // adjust them here.
-                this.currentMonth.Expenses[this.transactionCategoryComboBox.SelectedIndex] -= oldAmmount;
+                this.currentMonth.Expenses[this.transactionCategoryComboBox.SelectedIndex] -= oldAmount;
 
                 this.currentMonth.Expenses[this.transactionCategoryComboBox.SelectedIndex] += transaction.amount;
 
