@@ -212,7 +212,7 @@ namespace BudgetTracker2
             {
                 // Net as a share of income, to two decimals: a net of 500 on income of 2000 gives
                 // 25.00%.
-                this.netPercentageTextBox.Text = ((net / this.currentMonth.IncomeSum) * Convert.ToDecimal(100)).ToString("n2") + "%";
+                this.netPercentageTextBox.Text = ((net / this.currentMonth.IncomeSum) * 100).ToString("n2") + "%";
             }
             else
             {
