@@ -171,7 +171,7 @@ namespace BudgetTracker2
 
         }
 
-        #region Income Income
+        #region Income
         private void PopulateIncome()
         {
 
